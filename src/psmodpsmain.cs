@@ -1,0 +1,2512 @@
+using System;
+
+using System.Xml;
+using System.Web;
+using System.Web.UI;
+using System.Collections;
+using System.Collections.Generic;
+using Ramco.VW.RT.State;
+
+using Ramco.VW.RT.Web.Core;
+
+using Ramco.VW.RT.Web.Controls;
+
+using Plf.Ramco.WebCallout.Interface;
+
+namespace psmodps_
+{
+	public class psmodpsmain: IILBO, IContext, IIlboCallOut
+	{
+
+		#region Normal IILBO methods
+		
+		public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")" , "ILBO0004", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}						
+		
+		public string GetDataItem(string sLinkID,string sDataItemName,long nInstance)
+		{
+
+
+		try
+		{
+
+				return "";
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+		
+		public void SetDataItem(string sLinkID,string sDataItemName,long nInstance,string sValue)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				 
+		 
+		public void UpdateScreenData(string sTabName,System.Xml.XmlNode nodeScreenInfo)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}						
+		
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")" , "ILBO0008", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+		
+		public bool PerformTask(string sControlID,string sEventName,string sEventDetails,out string sTargetURL)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+                throw new Exception(e.Message, e); 
+				 }
+		}				
+		
+		public long GetDataItemInstances(string sLinkID,string sDataItemName)
+		{
+		try
+		{
+
+		       return 1;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+
+		public bool PreProcess1()
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("ep_ui_prf : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}
+
+		public bool PreProcess2()
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("ep_ui_prf : PreProcess2()" , "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+
+		public bool PreProcess3()
+		{
+         	try 
+	     	{
+		     	return true;	
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("ep_ui_prf : PreProcess3()" , "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+
+		public void ResetControls()
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("ep_ui_prf : ResetControls()" , "ILBO0002", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+
+		public void GetScreenData(string sTabName,System.Xml.XmlNode nodeScreenInfo)
+		{
+         	try 
+	     	{
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+
+		public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
+		{
+         	try 
+	     	{
+
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		} 
+
+		public String GetDisplayURL(String sTabName)
+		{
+         	try 
+	     	{
+			   return "";
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")" , "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+
+		public void SetContextValue(string sContextName, object sContextValue)
+		{
+         	try 
+	     	{
+		    
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    	
+               FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015", e.Message);
+               throw new Exception(e.Message, e);
+	    		    	
+	    	}      
+
+		}
+
+		public object GetContextValue(string sContextName)
+		{
+         	try 
+	    	{
+		     return true;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")" , "ILBO0014", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}		
+		#endregion
+		
+		#region IContext Members
+		
+		#region Constructor events
+		public bool Constructor_Start(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+
+		public bool Constructor_Start(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+		
+		public bool Constructor_After_AddViewInfo(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+
+		public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+		
+		public bool Constructor_After_InitializeControls(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+
+		public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+		
+		public bool Constructor_End(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+
+		public bool Constructor_End(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+		return true;
+	    }
+	    catch(Exception e)
+		{
+		throw new Exception(e.Message, e);
+		}
+
+		}
+		#endregion
+
+		#region Normal IContext Methods with Pre and Post
+		
+
+		public void InitializeControls_Start(ref Dictionary<string, Object> htContextItems)
+		{
+		
+		try
+		{
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : InitializeControls()" , "ILBO0001", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void InitializeControls_Start(ref Hashtable htContextItems)
+		{
+		
+		try
+		{
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : InitializeControls()" , "ILBO0001", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+
+		public void InitializeControls_End(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : InitializeControls()" , "ILBO0001", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}	
+		
+		public void InitializeControls_End(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : InitializeControls()" , "ILBO0001", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+
+		public void InitializeControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx)
+		{
+		
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : InitializeControls()" , "ILBO0001", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+		{
+		
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : InitializeControls()" , "ILBO0001", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}		
+		
+		public void ResetControls_Start(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : ResetControls()" , "ILBO0002", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void ResetControls_Start(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : ResetControls()" , "ILBO0002", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void ResetControls_End(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : ResetControls()" , "ILBO0002", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void ResetControls_End(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : ResetControls()" , "ILBO0002", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+
+		public void ResetControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : ResetControls()" , "ILBO0002", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+		{
+
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : ResetControls()" , "ILBO0002", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void AddViewInfo_Start(ref Dictionary<string, Object> htContextItems)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void AddViewInfo_Start(ref Hashtable htContextItems)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void AddViewInfo_After_Context(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+
+		public void AddViewInfo_End(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+
+		public void AddViewInfo_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+		{
+
+		try
+		{
+
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : AddViewInfo()" , "ILBO0003", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, Object> htContextItems, ref string sControlID)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetControl(sControlID = \"" + sControlID + "\")" , "ILBO0004", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}	
+		
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetControl(sControlID = \"" + sControlID + "\")" , "ILBO0004", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+		
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, Object> htContextItems, ref string sControlID)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetControl(sControlID = \"" + sControlID + "\")" , "ILBO0004", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetControl(sControlID = \"" + sControlID + "\")" , "ILBO0004", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}
+		
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref string sControlID,ref Exception exx)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetControl(sControlID = \"" + sControlID + "\")" , "ILBO0004", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+		
+		
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID,ref Exception exx)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetControl(sControlID = \"" + sControlID + "\")" , "ILBO0004", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}			
+		
+		public string GetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref Dictionary<string, Object> htContextItems)
+		{
+
+
+		try
+		{
+
+				return "";
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+		
+		public string GetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref Hashtable htContextItems)
+		{
+
+
+		try
+		{
+
+				return "";
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}		
+		
+		public string GetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref Dictionary<string, Object> htContextItems)
+		{
+
+
+		try
+		{
+
+				return "";
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+
+		
+		public string GetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref Hashtable htContextItems)
+		{
+
+
+		try
+		{
+
+				return "";
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}		
+		
+		public string GetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref Dictionary<string, Object> htContextItems, ref Exception exx)
+		{
+
+
+		try
+		{
+
+				return "";
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+
+		public string GetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref Hashtable htContextItems, ref Exception exx)
+		{
+
+
+		try
+		{
+
+				return "";
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+		
+		public long GetDataItemInstances_Start(ref string sLinkID,ref string sDataItemName, ref Dictionary<string, Object> htContextItems)
+		{
+		try
+		{
+
+		       return 1;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}			
+		
+		public long GetDataItemInstances_Start(ref string sLinkID,ref string sDataItemName, ref Hashtable htContextItems)
+		{
+		try
+		{
+
+		       return 1;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+		public long GetDataItemInstances_End(ref string sLinkID,ref string sDataItemName, ref Dictionary<string, Object> htContextItems)
+		{
+		try
+		{
+
+		       return 1;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}			
+		
+		public long GetDataItemInstances_End(ref string sLinkID,ref string sDataItemName, ref Hashtable htContextItems)
+		{
+		try
+		{
+
+		       return 1;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}			
+		
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID,ref string sDataItemName, ref Dictionary<string, Object> htContextItems, ref Exception exx)
+		{
+		try
+		{
+
+		       return 1;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}						
+		
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID,ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+		{
+		try
+		{
+
+		       return 1;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+		public void SetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue, ref Dictionary<string, Object> htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}	
+
+		public void SetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue, ref Hashtable htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}							
+		public void SetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue, ref Dictionary<string, Object> htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}	
+
+		public void SetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue, ref Hashtable htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}			
+		
+		public void SetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}		
+
+		public void SetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue, ref Hashtable htContextItems, ref Exception ex)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}						
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, Object> htContextItems)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetVariable(sVariable = \"" + sVariable + "\")" , "ILBO0008", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+		{
+
+
+		try
+		{
+			
+		       return null;
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : GetVariable(sVariable = \"" + sVariable + "\")" , "ILBO0008", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}		
+		
+		public bool PerformTask_Start(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, Object> htContextItems)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}			
+		public bool PerformTask_Start(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}		
+		
+		
+		public bool PerformTask_After_Context(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}	
+		
+		public bool PerformTask_After_Context(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}			
+		
+		public bool PerformTask_Before_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}			
+
+		public bool PerformTask_Before_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}					
+		
+		public bool PerformTask_After_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}			
+
+		public bool PerformTask_After_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}		
+		public bool PerformTask_End(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}			
+		
+		public bool PerformTask_End(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext,ref ISessionManager ISManager,ref IMessage IMsg,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}											
+		
+		public bool PerformTask_ErrHdlr(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}		
+		
+		public bool PerformTask_ErrHdlr(string sControlID,string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
+		{
+			sTargetURL = "";
+
+		 	try {
+
+		       	return true;
+		       	}catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" , "ILBO0009", e.Message);
+				return false;
+				 }
+		}					
+		public void UpdateScreenData_Start(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+		
+		public void UpdateScreenData_Start(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+		
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+		
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}						
+		
+		public void UpdateScreenData_End(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+		
+		public void UpdateScreenData_End(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}					
+		
+		public void UpdateScreenData_ErrHdlr(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}	
+		
+		public void UpdateScreenData_ErrHdlr(ref string sTabName,ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+		{
+		try
+		{
+
+	       	
+		}
+		
+		catch(Exception e)
+		{
+                FillMessageObject("psmodpsmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0010", e.Message);
+                throw new Exception(e.Message, e); 
+		}
+		
+		}				
+
+		public bool PreProcess1_Start(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}
+		public bool PreProcess1_Start(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}		
+
+		public bool PreProcess1_End(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}
+
+		public bool PreProcess1_End(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}				
+
+		public bool PreProcess1_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+		public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}		
+
+		public bool PreProcess2_Start(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess2()" , "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+		public bool PreProcess2_Start(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess2()" , "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}		
+
+		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}
+		public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}	
+
+		public bool PreProcess2_End(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess2()" , "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+
+		public bool PreProcess2_End(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess2()" , "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}				
+
+		public bool PreProcess2_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess2()" , "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+		public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess2()" , "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}		
+
+		public bool PreProcess3_Start(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess3()" , "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+		public bool PreProcess3_Start(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess3()" , "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}		
+		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}
+		public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+
+                FillMessageObject("psmodpsmain : PreProcess1()" , "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
+				
+	    	}      
+
+		}						
+		public bool PreProcess3_End(ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess3()" , "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+
+		public bool PreProcess3_End(ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess3()" , "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}				
+
+		public bool PreProcess3_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : PreProcess3()" , "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+		
+		public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     return true;
+
+
+
+	       	}
+			catch(Exception e)
+				 { 
+                FillMessageObject("psmodpsmain : PreProcess3()" , "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
+				 }
+		}		
+		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return null;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : GetContextValue(sContextName = \"" + sContextName + "\")" , "ILBO0014", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}
+		public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return null;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : GetContextValue(sContextName = \"" + sContextName + "\")" , "ILBO0014", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}		
+		
+		public object GetContextValue_End(ref string sContextName, ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     return null;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : GetContextValue(sContextName = \"" + sContextName + "\")" , "ILBO0014", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}
+
+		public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     return null;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : GetContextValue(sContextName = \"" + sContextName + "\")" , "ILBO0014", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}		
+
+		public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+         	try 
+	    	{
+		     return null;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : GetContextValue(sContextName = \"" + sContextName + "\")" , "ILBO0014", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}
+		public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+		{
+         	try 
+	    	{
+		     return null;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : GetContextValue(sContextName = \"" + sContextName + "\")" , "ILBO0014", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}		
+		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		    
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    	
+               FillMessageObject("psmodpsmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015", e.Message);
+               throw new Exception(e.Message, e);
+	    		    	
+	    	}      
+
+		}
+
+		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		    
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    	
+               FillMessageObject("psmodpsmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015", e.Message);
+               throw new Exception(e.Message, e);
+	    		    	
+	    	}      
+
+		}			
+		
+		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		    
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    	
+               FillMessageObject("psmodpsmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015", e.Message);
+               throw new Exception(e.Message, e);
+	    		    	
+	    	}      
+
+		}
+
+		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		    
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    	
+               FillMessageObject("psmodpsmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015", e.Message);
+               throw new Exception(e.Message, e);
+	    		    	
+	    	}      
+
+		}			
+		
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		    
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    	
+               FillMessageObject("psmodpsmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015", e.Message);
+               throw new Exception(e.Message, e);
+	    		    	
+	    	}      
+
+		}
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		    
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    	
+               FillMessageObject("psmodpsmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")" , "ILBO0015", e.Message);
+               throw new Exception(e.Message, e);
+	    		    	
+	    	}      
+
+		}		
+		
+		public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}
+		
+		public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}				
+		
+		public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+		{
+         	try 
+	     	{
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}				
+		
+		public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+         	try 
+	     	{
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}					
+		
+		public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}			
+		
+		public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+		{
+         	try 
+	     	{
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" , "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}				
+		
+		public void GetTaskData_Start(ref string sTabName, ref string sTaskName,ref System.Xml.XmlNode nodeScreenInfo)
+		{
+         	try 
+	     	{
+
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}				
+		
+		public void GetTaskData_End(ref string sTabName, ref string sTaskName,ref System.Xml.XmlNode nodeScreenInfo)
+		{
+         	try 
+	     	{
+
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}					
+		
+		public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName,ref System.Xml.XmlNode nodeScreenInfo, ref Exception ex)
+		{
+         	try 
+	     	{
+
+		     
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}				
+		
+		public String GetDisplayURL_Start(ref String sTabName)
+		{
+         	try 
+	     	{
+			   return "";
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetDisplayURL(sTabName = \"" + sTabName + "\")" , "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}					
+		
+		public String GetDisplayURL_End(ref String sTabName)
+		{
+         	try 
+	     	{
+			   return "";
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetDisplayURL(sTabName = \"" + sTabName + "\")" , "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
+
+	    	}      
+
+		}					
+		
+		public String GetDisplayURL_ErrHdlr(ref String sTabName, ref Exception ex)
+		{
+         	try 
+	     	{
+			   return "";
+				
+
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+
+                FillMessageObject("psmodpsmain : GetDisplayURL(sTabName = \"" + sTabName + "\")" , "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
+	    	}      
+
+		}			
+		
+		public bool ExecuteService_Start(ref string sServiceName)
+		{
+			try 
+	     	{
+		     return true;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : ExecuteService(sServiceName = \"" + sServiceName + "\")" , "ILBO0019", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}	
+		
+		public bool ExecuteService_End(ref string sServiceName)
+		{
+			try 
+	     	{
+		     return true;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : ExecuteService(sServiceName = \"" + sServiceName + "\")" , "ILBO0019", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}	
+		
+		public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+		{
+			try 
+	     	{
+		     return true;
+	       	}
+					
+	    	catch(Exception e)		
+	    	{
+	    		
+               FillMessageObject("psmodpsmain : ExecuteService(sServiceName = \"" + sServiceName + "\")" , "ILBO0019", e.Message);
+               throw new Exception(e.Message, e);
+	    		
+	    	}      
+
+		}	
+		
+		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+		{
+			#region Adding the messages to Messages coll in Session
+			IMessage IMsg;
+			try
+			{
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+
+				IMsg = ISManager.GetMessageObject();
+
+				IMsg.AddMessage(sErrNumber , sErrMessage, sMethod, string.Empty, "5");
+			}
+			catch(Exception)
+			{
+				//Ignore if the Message object adding have any problem
+			}
+			#endregion
+		}
+		#endregion
+		#region Methods changes from C01- use when Inter ILBO communication is implemented
+		
+		public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+		
+		public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+		
+		public bool EndPerformTask_Start(IAsyncResult ar)
+		{
+			return true;
+		}
+		
+		public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+		
+		
+		public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		
+		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		
+		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+
+		public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+		
+		public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		
+		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+
+		public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
+		{
+			return true;
+		}
+
+		public bool EndExecuteService_End(ref IAsyncResult ar)
+		{
+			return true;
+		}
+
+		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
+		{
+			return true;
+		}
+
+		public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
+		{
+			return true;
+		}
+
+		
+		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+		#endregion
+		#endregion
+	}
+
+}
