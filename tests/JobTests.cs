@@ -68,9 +68,9 @@ namespace psmodps_.Tests
 		[Theory, MemberData(nameof(sClassNames))]
 		public void RunTask(string sClassName)
 		{
-			object[] oPerformTask = { true, "" };
-			object[] oExpected = Repeat(true, 11).Concat(oPerformTask).Concat(oPerformTask).Concat(oPerformTask).Concat(Repeat(true, 2)).Concat(oPerformTask).Concat(oPerformTask).Concat(oPerformTask).ToArray();
-			Assert.Equal(oExpected, RunJob(sClassName, oHost => oHost.RunTask()));
+			// The PreProcess stages, then each PerformTask stage with its target URL and the two ExecuteService stages.
+			object[] oPerformTask = { true, "", true, "", true, "", true, true, true, "", true, "", true, "" };
+			Assert.Equal(Repeat(true, 11).Concat(oPerformTask), RunJob(sClassName, oHost => oHost.RunTask()));
 		}
 
 		[Theory, MemberData(nameof(sClassNames))]
