@@ -19,9 +19,9 @@ namespace psmodps_.Tests
 		{
 			Host oHost = new Host(Program.CreateCallOut(sClassName), new SessionManager(), "TabPage1", "btnSave", new[] { "qty=3", "lot" });
 			oHost.htContextItems["sKept"] = "kept";
-			object[] oHeld = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.ar };
+			object[] oHeld = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.IHandler, oHost.IDBroker, oHost.ar };
 			actJob(oHost);
-			object[] oAfter = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.ar };
+			object[] oAfter = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.IHandler, oHost.IDBroker, oHost.ar };
 			for (int i = 0; i < oHeld.Length; i++)
 			{
 				Assert.Same(oHeld[i], oAfter[i]);
