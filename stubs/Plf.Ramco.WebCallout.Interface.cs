@@ -76,5 +76,28 @@ namespace Plf.Ramco.WebCallout.Interface
 		void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, Object> htContextItems);
 		object GetContextValue_Start(ref string sContextName, ref Dictionary<string, Object> htContextItems);
 		object GetContextValue_End(ref string sContextName, ref Dictionary<string, Object> htContextItems);
+
+		void AddViewInfo_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx);
+		void InitializeControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx);
+		IControl GetControl_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref string sControlID, ref Exception exx);
+		void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems, ref Exception exx);
+		long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, Object> htContextItems, ref Exception exx);
+		void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex);
+		string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex);
+		bool PreProcess1_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		bool PreProcess2_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		bool PreProcess3_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex);
+		void ResetControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx);
+		bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex);
+		bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex);
+		bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, Object> htContextItems, ref Exception ex);
+		object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, Object> htContextItems, ref Exception ex);
 	}
 }
