@@ -35,6 +35,7 @@ namespace psmodps_.Example
 		public AsyncCallback cb = delegate(IAsyncResult ar) { };
 		public VWRequestState reqState = new VWRequestState();
 		public IAsyncResult ar = Task.CompletedTask;
+		public Exception ex = new Exception("the stage failed");
 		// What the calls of the last job gave back, in order; calls that give nothing back are left out.
 		public List<object> lstReturns = new List<object>();
 
@@ -221,9 +222,58 @@ namespace psmodps_.Example
 			}
 		}
 
+		public void StageFails()
+		{
+			lstReturns.Clear();
+			string sTargetURL;
+			oCallOut.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref ex);
+			Called("AddViewInfo_ErrHdlr");
+			oCallOut.InitializeControls_ErrHdlr(ref htContextItems, ref ex);
+			Called("InitializeControls_ErrHdlr");
+			Returned("GetControl_ErrHdlr", oCallOut.GetControl_ErrHdlr(ref htContextItems, ref sControlID, ref ex));
+			for (int i = 0; i < lstItems.Count; i++)
+			{
+				string sDataItemName = lstItems[i].Key;
+				string sValue = lstItems[i].Value;
+				oCallOut.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems, ref ex);
+				Called("SetDataItem_ErrHdlr(" + sDataItemName + ")");
+				Returned("GetDataItem_ErrHdlr(" + sDataItemName + ")", oCallOut.GetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems, ref ex));
+				Returned("GetDataItemInstances_ErrHdlr(" + sDataItemName + ")", oCallOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sDataItemName, ref htContextItems, ref ex));
+				lstItems[i] = new KeyValuePair<string, string>(sDataItemName, sValue);
+			}
+			oCallOut.UpdateScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+			Called("UpdateScreenData_ErrHdlr");
+			oCallOut.GetScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+			Called("GetScreenData_ErrHdlr");
+			oCallOut.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);
+			Called("GetTaskData_ErrHdlr");
+			Returned("GetDisplayURL_ErrHdlr", oCallOut.GetDisplayURL_ErrHdlr(ref sTabName, ref ex));
+			Returned("PreProcess1_ErrHdlr", oCallOut.PreProcess1_ErrHdlr(ref htContextItems, ref ex));
+			Returned("PreProcess2_ErrHdlr", oCallOut.PreProcess2_ErrHdlr(ref htContextItems, ref ex));
+			Returned("PreProcess3_ErrHdlr", oCallOut.PreProcess3_ErrHdlr(ref htContextItems, ref ex));
+			Returned("PerformTask_ErrHdlr", oCallOut.PerformTask_ErrHdlr(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ex));
+			Returned("  sTargetURL", sTargetURL);
+			Returned("ExecuteService_ErrHdlr", oCallOut.ExecuteService_ErrHdlr(ref sServiceName, ref ex));
+			oCallOut.ResetControls_ErrHdlr(ref htContextItems, ref ex);
+			Called("ResetControls_ErrHdlr");
+			Returned("BeginPerformTask_ErrHdlr", oCallOut.BeginPerformTask_ErrHdlr(cb, reqState, ref htContextItems, ref ex));
+			Returned("BeginExecuteService_ErrHdlr", oCallOut.BeginExecuteService_ErrHdlr(cb, reqState, ref ex));
+			Returned("EndExecuteService_ErrHdlr", oCallOut.EndExecuteService_ErrHdlr(ref ar, ref ex));
+			Returned("EndPerformTask_ErrHdlr", oCallOut.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref ex));
+			for (int i = 0; i < lstItems.Count; i++)
+			{
+				string sContextName = lstItems[i].Key;
+				object sContextValue = lstItems[i].Value;
+				oCallOut.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htContextItems, ref ex);
+				Called("SetContextValue_ErrHdlr(" + sContextName + ")");
+				Returned("GetContextValue_ErrHdlr(" + sContextName + ")", oCallOut.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref ex));
+				lstItems[i] = new KeyValuePair<string, string>(sContextName, Convert.ToString(sContextValue));
+			}
+		}
+
 		public void PrintHeld()
 		{
-			Console.WriteLine("  held: tab " + sTabName + ", control " + sControlID + ", bag of " + htContextItems.Count + ", node " + nodeScreenInfo.OuterXml);
+			Console.WriteLine("  held: tab " + sTabName + ", control " + sControlID + ", bag of " + htContextItems.Count + ", node " + nodeScreenInfo.OuterXml + ", exception " + ex.Message);
 			foreach (KeyValuePair<string, string> kvItem in lstItems)
 			{
 				Console.WriteLine("  held: item " + kvItem.Key + " = " + kvItem.Value);

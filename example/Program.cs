@@ -29,10 +29,11 @@ namespace psmodps_.Example
 			{
 				SessionManager oSessionManager = StartSession();
 				Host oHost = new Host(oCallOut, oSessionManager, args[1], args[2], args.Skip(3));
-				Action[] actJobs = { oHost.BuildScreen, oHost.ControlsAndVariables, oHost.DataItems, oHost.TabAndTaskXml, oHost.RunTask, oHost.RunTaskAsync, oHost.ContextValues };
+				Action[] actJobs = { oHost.BuildScreen, oHost.ControlsAndVariables, oHost.DataItems, oHost.TabAndTaskXml, oHost.RunTask, oHost.RunTaskAsync, oHost.ContextValues, oHost.StageFails };
 				for (int i = 0; i < actJobs.Length; i++)
 				{
-					Console.WriteLine("job " + (i + 1) + ": " + actJobs[i].Method.Name);
+					// Numbered as in host-calls.md, where job 8 is FillMessageObject, posted by the callouts themselves.
+					Console.WriteLine("job " + (i < 7 ? i + 1 : i + 2) + ": " + actJobs[i].Method.Name);
 					actJobs[i]();
 					oHost.PrintHeld();
 				}
