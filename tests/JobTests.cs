@@ -8,7 +8,7 @@ using Xunit;
 
 namespace psmodps_.Tests
 {
-	// Jobs 1 to 7 of host-calls.md, each called on the callout created by its name, as the example does.
+	// Jobs 1 to 9 of host-calls.md, each called on the callout created by its name, as the example does.
 	public class JobTests
 	{
 		public static TheoryData<string> sClassNames = new TheoryData<string> { "psmodpsmain", "psmodpsaddadl", "psmodpscertadl", "psmodpsent", "psmodpslotsrladl", "psmodpsrefadl" };
@@ -19,9 +19,9 @@ namespace psmodps_.Tests
 		{
 			Host oHost = new Host(Program.CreateCallOut(sClassName), new SessionManager(), "TabPage1", "btnSave", new[] { "qty=3", "lot" });
 			oHost.htContextItems["sKept"] = "kept";
-			object[] oHeld = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.IHandler, oHost.IDBroker, oHost.ar };
+			object[] oHeld = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.IHandler, oHost.IDBroker, oHost.ar, oHost.ex };
 			actJob(oHost);
-			object[] oAfter = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.IHandler, oHost.IDBroker, oHost.ar };
+			object[] oAfter = { oHost.htContextItems, oHost.nodeScreenInfo, oHost.ISMContext, oHost.ISManager, oHost.IMsg, oHost.IHandler, oHost.IDBroker, oHost.ar, oHost.ex };
 			for (int i = 0; i < oHeld.Length; i++)
 			{
 				Assert.Same(oHeld[i], oAfter[i]);
@@ -31,6 +31,7 @@ namespace psmodps_.Tests
 			Assert.Equal(new[] { "TabPage1", "btnSave", "Link1", "Task1", "Service1" }, new[] { oHost.sTabName, oHost.sControlID, oHost.sLinkID, oHost.sTaskName, oHost.sServiceName });
 			Assert.Equal(new[] { new KeyValuePair<string, string>("qty", "3"), new KeyValuePair<string, string>("lot", "") }, oHost.lstItems);
 			Assert.Equal(1, oHost.nInstance);
+			Assert.Equal("the stage failed", oHost.ex.Message);
 			Assert.True(oHost.bServiceResult);
 			return oHost.lstReturns.ToArray();
 		}
@@ -84,6 +85,16 @@ namespace psmodps_.Tests
 		{
 			object[] oItem = { null, true, null };
 			Assert.Equal(oItem.Concat(oItem), RunJob(sClassName, oHost => oHost.ContextValues()));
+		}
+
+		[Theory, MemberData(nameof(sClassNames))]
+		public void StageFails(string sClassName)
+		{
+			// GetControl, each data item's reads, GetDisplayURL, the PreProcess, PerformTask (with its target URL),
+			// ExecuteService, Begin and End hooks, then each context value's read.
+			object[] oItem = { "", 1L };
+			object[] oMiddle = { "", true, true, true, true, "", true, true, true, true, true };
+			Assert.Equal(new object[] { null }.Concat(oItem).Concat(oItem).Concat(oMiddle).Concat(Repeat(null, 2)), RunJob(sClassName, oHost => oHost.StageFails()));
 		}
 
 		// Job 8: an error goes to the message object of the SessionManager in the ASP.NET session,
