@@ -144,18 +144,12 @@ namespace psmodps_
 			}
 			catch (Exception exc)
 			{
-                // The pieces are collected in a string array and joined once by string.Concat.
                 // nodeScreenInfo.OuterXml puts the whole serialised node, markup included, into
                 // the message, so a large tab document produces a large log entry.
-                string[] tmpVBTOJava7 = {
-                                            "ep_ui_prf : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml, 
-					    "\")"
-				  	  };
                 // ILBO0010 is shared with every UpdateScreenData_* hook further down. Those hooks
                 // use the class name rather than ep_ui_prf as the prefix, so the prefix is what
                 // tells this entry apart from theirs.
-                FillMessageObject(string.Concat(tmpVBTOJava7), "ILBO0010", exc.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 		}//end UpdateScreenData()
@@ -221,14 +215,9 @@ namespace psmodps_
                 // Note the two spaces after the first comma. For example, controls "b1" and
                 // "click" with empty details give PerformTask(sControlID = "b1",  sEventName =
                 // "click", sEventDetails = "").
-                string[] tmpVBTOJava10 = { 
-					    "ep_ui_prf : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, "\", ",
-					    "sEventDetails = \"", sEventDetails, "\")"
-				  };
                 // The logged text leaves out sTargetURL, which is always "" at this point because
                 // it is assigned before the try.
-                FillMessageObject(string.Concat(tmpVBTOJava10), "ILBO0009", exc.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end PerformTask()
@@ -250,15 +239,10 @@ namespace psmodps_
 			}
 			catch (Exception exc)
 			{
-				// The array carries only the two string arguments, so the join needs no ToString
-				// calls. For example, "L1" and "qty" yield GetDataItemInstances(sLinkID = "L1",
+				// For example, "L1" and "qty" yield GetDataItemInstances(sLinkID = "L1",
 				// sDataItemName = "qty").
-				string[] tmpVBTOJava6 = { 
-						"ep_ui_prf : GetDataItemInstances(", "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", 
-						sDataItemName, "\")"
-					  };
 				// Logged as ILBO0006, the code the GetDataItemInstances_* hooks below share.
-				FillMessageObject(string.Concat(tmpVBTOJava6), "ILBO0006", exc.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 		}
@@ -360,13 +344,8 @@ namespace psmodps_
             {
                 // Builds text such as GetScreenData(sTabName = "t1", nodeScreenInfo = "<…>"), with
                 // the node's full OuterXml inside the quotes.
-                string[] tmpVBTOJava8 = { 
-					    "ep_ui_prf : GetScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
                 // ILBO0016 is shared with the GetScreenData_* hooks.
-                FillMessageObject(string.Concat(tmpVBTOJava8), "ILBO0016", exc.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetScreenData()
@@ -388,13 +367,8 @@ namespace psmodps_
                 // Adds sTaskName to the tab name and node. The closing piece is "\" )", so the
                 // text ends with a quote, a space and a bracket, which differs from the other
                 // GetScreenData messages.
-                string[] tmpVBTOJava9 = { 
-					    "ep_ui_prf : GetTaskData(", 
-					    "sTabName = \"", sTabName, "\", ", "sTaskName = \"", sTaskName,
-					    "\",  ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"
-					  };
                 // Logged under ILBO0017, the code of the whole GetTaskData cycle.
-                FillMessageObject(string.Concat(tmpVBTOJava9), "ILBO0017", exc.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetTaskData()
@@ -439,17 +413,12 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                // The array is object[] rather than string[] because sContextValue is an object.
-                // string.Concat(object[]) calls ToString on each element and treats null as empty.
+                // sContextValue is an object, so concatenation calls its ToString and treats null
+                // as empty.
                 // For example, name "ou" and value 42 give …(sContextName = "ou", sContextValue =
                 // 42), and a null value gives "sContextValue = )".
-                object[] tmpVBTOJava15 = { 
-					    "ep_ui_prf : SetContextValue(", 
-					    "sContextName = \"", sContextName, "\", ", "sContextValue = ",
-					    sContextValue, ")"
-					 };
                 // ILBO0015 is shared with the SetContextValue_* hooks.
-                FillMessageObject(string.Concat(tmpVBTOJava15), "ILBO0015", exc.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetContextValue()
@@ -498,16 +467,10 @@ namespace psmodps_
             catch (Exception exc)
             {
                 // The message names GetDataItem, not GetDataItem_Start, and uses the class name as
-                // prefix. nInstance needs an explicit ToString because the array is typed
-                // string[]. For example, 7 becomes "7".
-                string[] tmpVBTOJava17 = { 
-					    "psmodpsent : GetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ")"
-					  };
+                // prefix. nInstance is written in decimal, so 7 becomes "7".
                 // Start, End and ErrHdlr all log ILBO0005 with the same text, so a session entry
                 // alone does not show which stage failed.
-                FillMessageObject(string.Concat(tmpVBTOJava17), "ILBO0005", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItem_Start()
@@ -535,12 +498,7 @@ namespace psmodps_
             {
                 // Text identical to the Dictionary overload's, so the two overloads cannot be told
                 // apart from the logged entry either.
-                string[] tmpVBTOJava17 = { 
-					    "psmodpsent : GetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava17), "ILBO0005", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItem_Start()
@@ -564,14 +522,8 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                // Same layout as the Start hook's message, including ToString on nInstance, so
-                // both stages write the same text.
-                string[] tmpVBTOJava19 = { 
-					    "psmodpsent : GetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava19), "ILBO0005", exc.Message);
+                // Same layout as the Start hook's message, so both stages write the same text.
+                FillMessageObject("psmodpsent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItem_End()
@@ -594,12 +546,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava19 = { 
-					    "psmodpsent : GetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava19), "ILBO0005", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItem_End()
@@ -626,12 +573,7 @@ namespace psmodps_
             {
                 // The text lists the data-item arguments only, not exx. The logged message is
                 // exc.Message from this hook's own failure, not the one being handled.
-                string[] tmpVBTOJava16 = { 
-					    "psmodpsent : GetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava16), "ILBO0005", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItem_ErrHdlr()
@@ -654,12 +596,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava16 = { 
-					    "psmodpsent : GetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava16), "ILBO0005", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItem_ErrHdlr()
@@ -686,14 +623,9 @@ namespace psmodps_
             {
                 // Adds sValue after nInstance. For example, "L1", "qty", 2 and "5" give
                 // SetDataItem(sLinkID = "L1", sDataItemName = "qty", nInstance = 2, sValue = "5").
-                string[] tmpVBTOJava18 = { 
-					    "psmodpsent : SetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ", ", "sValue = \"", sValue, "\")"
-					  };
                 // ILBO0007, matching the interface SetDataItem method, but with the class-name
                 // prefix.
-                FillMessageObject(string.Concat(tmpVBTOJava18), "ILBO0007", exc.Message);
+                FillMessageObject("psmodpsent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetDataItem_Start()
@@ -718,12 +650,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava18 = { 
-					    "psmodpsent : SetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ", ", "sValue = \"", sValue, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava18), "ILBO0007", exc.Message);
+                FillMessageObject("psmodpsent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetDataItem_Start()
@@ -749,12 +676,7 @@ namespace psmodps_
             {
                 // The message layout is the same as the Start stage's, so the text alone does not
                 // show which stage failed.
-                string[] tmpVBTOJava22 = { 
-					    "psmodpsent : SetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ", ", "sValue = \"", sValue, "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava22), "ILBO0007", exc.Message);
+                FillMessageObject("psmodpsent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetDataItem_End()
@@ -778,12 +700,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava22 = { 
-					    "psmodpsent : SetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ", ", "sValue = \"", sValue, "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava22), "ILBO0007", exc.Message);
+                FillMessageObject("psmodpsent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetDataItem_End()
@@ -809,12 +726,7 @@ namespace psmodps_
             {
                 // Only exc.Message from this hook's own failure is logged. ex itself is not part
                 // of the text.
-                string[] tmpVBTOJava20 = { 
-					    "psmodpsent : SetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ", ", "sValue = \"", sValue, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava20), "ILBO0007", exc.Message);
+                FillMessageObject("psmodpsent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetDataItem_ErrHdlr()
@@ -838,12 +750,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava21 = { 
-					    "psmodpsent : SetDataItem(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\", ",
-					    "nInstance = ", nInstance.ToString(), ", ", "sValue = \"", sValue, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava21), "ILBO0007", exc.Message);
+                FillMessageObject("psmodpsent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetDataItem_ErrHdlr()
@@ -869,13 +776,8 @@ namespace psmodps_
             {
                 // Text like UpdateScreenData(sTabName = "t1", nodeScreenInfo ="<…>"). There is no
                 // space after the equals sign before the quote, unlike the GetScreenData messages.
-                string[] tmpVBTOJava23 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					 };
                 // Shares ILBO0010 with the interface UpdateScreenData method.
-                FillMessageObject(string.Concat(tmpVBTOJava23), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_Start()
@@ -897,12 +799,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava24 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava24), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_Start()
@@ -928,12 +825,7 @@ namespace psmodps_
             {
                 // Same message layout as the Start hook. The stage name does not appear in the
                 // text.
-                string[] tmpVBTOJava25 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava25), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_Inside_SelectCase_TabName()
@@ -956,12 +848,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava26 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava26), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_Inside_SelectCase_TabName()
@@ -984,12 +871,7 @@ namespace psmodps_
             catch (Exception exc)
             {
                 // Identical text to the other UpdateScreenData stages under ILBO0010.
-                string[] tmpVBTOJava27 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava27), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_End()
@@ -1011,12 +893,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava28 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava28), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_End()
@@ -1040,12 +917,7 @@ namespace psmodps_
             catch (Exception exc)
             {
                 // The logged text describes the call being updated, not the handled ex.
-                string[] tmpVBTOJava29 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava29), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_ErrHdlr()
@@ -1066,12 +938,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava30 = { 
-					    "psmodpsent : UpdateScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo =\"", nodeScreenInfo.OuterXml,
-					    "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava30), "ILBO0010", exc.Message);
+                FillMessageObject("psmodpsent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end UpdateScreenData_ErrHdlr()
@@ -1715,15 +1582,10 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                // Uses object[] for the same reason as SetContextValue above: the value may be any
-                // type and is turned into text by Concat, with null written as empty.
-                object[] tmpVBTOJava31 = { 
-					    "psmodpsent : SetContextValue(", 
-					    "sContextName = \"", sContextName, "\", ", "sContextValue = ",
-					    sContextValue, ")"
-					  };
+                // As in SetContextValue above, the value may be any type and is turned into text by
+                // concatenation, with null written as empty.
                 // ILBO0015, shared by every SetContextValue stage.
-                FillMessageObject(string.Concat(tmpVBTOJava31), "ILBO0015", exc.Message);
+                FillMessageObject("psmodpsent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetContextValue_Start()
@@ -1745,12 +1607,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                object[] tmpVBTOJava32 = { 
-					    "psmodpsent : SetContextValue(", 
-					    "sContextName = \"", sContextName, "\", ", "sContextValue = ",
-					    sContextValue, ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava32), "ILBO0015", exc.Message);
+                FillMessageObject("psmodpsent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetContextValue_Start()
@@ -1772,12 +1629,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                object[] tmpVBTOJava33 = { 
-					    "psmodpsent : SetContextValue(", 
-					    "sContextName = \"", sContextName, "\", ", "sContextValue = ",
-					    sContextValue, ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava33), "ILBO0015", exc.Message);
+                FillMessageObject("psmodpsent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetContextValue_End()
@@ -1799,12 +1651,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                object[] tmpVBTOJava34 = { 
-					    "psmodpsent : SetContextValue(", 
-					    "sContextName = \"", sContextName, "\", ", "sContextValue = ",
-					    sContextValue, ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava34), "ILBO0015", exc.Message);
+                FillMessageObject("psmodpsent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetContextValue_End()
@@ -1826,12 +1673,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                object[] tmpVBTOJava35 = { 
-					    "psmodpsent : SetContextValue(", 
-					    "sContextName = \"", sContextName, "\", ", "sContextValue = ",
-					    sContextValue, ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava35), "ILBO0015", exc.Message);
+                FillMessageObject("psmodpsent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetContextValue_ErrHdlr()
@@ -1852,12 +1694,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                object[] tmpVBTOJava36 = { 
-					    "psmodpsent : SetContextValue(", 
-					    "sContextName = \"", sContextName, "\", ", "sContextValue = ",
-					    sContextValue, ")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava36), "ILBO0015", exc.Message);
+                FillMessageObject("psmodpsent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end SetContextValue_ErrHdlr()
@@ -1881,13 +1718,8 @@ namespace psmodps_
             {
                 // Text like GetScreenData(sTabName = "t1", nodeScreenInfo = "<…>"), with a space
                 // before the opening quote.
-                string[] tmpVBTOJava37 = { 
-					    "psmodpsent : GetScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
                 // ILBO0016 for all GetScreenData stages.
-                FillMessageObject(string.Concat(tmpVBTOJava37), "ILBO0016", exc.Message);
+                FillMessageObject("psmodpsent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetScreenData_Start()
@@ -1909,12 +1741,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava38 = { 
-					    "psmodpsent : GetScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava38), "ILBO0016", exc.Message);
+                FillMessageObject("psmodpsent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetScreenData_Start()
@@ -1936,12 +1763,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava39 = { 
-					    "psmodpsent : GetScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava39), "ILBO0016", exc.Message);
+                FillMessageObject("psmodpsent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetScreenData_End()
@@ -1963,12 +1785,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava40 = { 
-					    "psmodpsent : GetScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml,
-					    "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava40), "ILBO0016", exc.Message);
+                FillMessageObject("psmodpsent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetScreenData_End()
@@ -1991,12 +1808,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava41 = { 
-					    "psmodpsent : GetScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml, 
-					    "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava41), "ILBO0016", exc.Message);
+                FillMessageObject("psmodpsent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetScreenData_ErrHdlr()
@@ -2017,12 +1829,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : GetScreenData(", 
-					    "sTabName = \"", sTabName, "\", ", "nodeScreenInfo = \"", nodeScreenInfo.OuterXml, 
-					    "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0016", exc.Message);
+                FillMessageObject("psmodpsent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetScreenData_ErrHdlr()
@@ -2045,13 +1852,8 @@ namespace psmodps_
             {
                 // Text includes tab, task and node, ending in "\" )". For example, "t1" and "save"
                 // give GetTaskData(sTabName = "t1", sTaskName = "save",  nodeScreenInfo = "<…>" ).
-                string[] tmpVBTOJava43 = { 
-					    "psmodpsent : GetTaskData(", 
-					    "sTabName = \"", sTabName, "\", ", "sTaskName = \"", sTaskName, "\",  ",
-					    "nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"
-					  };
                 // ILBO0017 for every GetTaskData stage.
-                FillMessageObject(string.Concat(tmpVBTOJava43), "ILBO0017", exc.Message);
+                FillMessageObject("psmodpsent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetTaskData_Start()
@@ -2070,12 +1872,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava44 = { 
-					    "psmodpsent : GetTaskData(", 
-					    "sTabName = \"", sTabName, "\", ", "sTaskName = \"", sTaskName, "\",  ",
-					    "nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava44), "ILBO0017", exc.Message);
+                FillMessageObject("psmodpsent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetTaskData_End()
@@ -2094,12 +1891,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava45 = { 
-					    "psmodpsent : GetTaskData(", 
-					    "sTabName = \"", sTabName, "\", ", "sTaskName = \"", sTaskName, "\",  ",
-					    "nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava45), "ILBO0017", exc.Message);
+                FillMessageObject("psmodpsent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetTaskData_ErrHdlr()
@@ -2254,11 +2046,7 @@ namespace psmodps_
             {
                 // Text like GetDataItemInstances(sLinkID = "L1", sDataItemName = "qty") under
                 // ILBO0006.
-                string[] tmpVBTOJava14 = { 
-						"psmodpsent : GetDataItemInstances(", "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", 
-						sDataItemName, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava14), "ILBO0006", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItemInstances_Start()
@@ -2280,11 +2068,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava14 = { 
-					    "psmodpsent : GetDataItemInstances(", 
-					    "sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava14), "ILBO0006", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItemInstances_Start()
@@ -2306,11 +2090,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava14 = { 
-					    "psmodpsent : GetDataItemInstances(", 
-						"sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava14), "ILBO0006", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItemInstances_End()
@@ -2335,11 +2115,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava14 = { 
-					    "psmodpsent : GetDataItemInstances(", 
-						"sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava14), "ILBO0006", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItemInstances_End()
@@ -2360,11 +2136,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava14 = { 
-					    "psmodpsent : GetDataItemInstances(", 
-						"sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava14), "ILBO0006", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItemInstances_ErrHdlr()
@@ -2385,11 +2157,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava14 = { 
-					    "psmodpsent : GetDataItemInstances(", 
-						"sLinkID = \"", sLinkID, "\", ", "sDataItemName = \"", sDataItemName, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava14), "ILBO0006", exc.Message);
+                FillMessageObject("psmodpsent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }//end GetDataItemInstances_ErrHdlr()
@@ -2463,12 +2231,7 @@ namespace psmodps_
             {
                 // Same text layout as the interface PerformTask, including the two spaces after
                 // the control ID, under ILBO0009.
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // This catch logs and returns false instead of rethrowing. A failure here reaches
                 // the caller only as a false result plus the session message. Every staged
                 // PerformTask hook below follows the same rule.
@@ -2493,12 +2256,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // Returns false on failure here too, with no rethrow.
                 return false;
             }
@@ -2527,12 +2285,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The failure is reported as false after logging ILBO0009.
                 return false;
             }
@@ -2556,12 +2309,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }//end PerformTask_After_Context()
@@ -2586,12 +2334,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // Logs and returns false on an exception, without rethrowing.
                 return false;
             }
@@ -2616,12 +2359,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }//end PerformTask_Before_ExecuteService()
@@ -2647,12 +2385,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // False is returned after logging, the same as the earlier stages.
                 return false;
             }
@@ -2677,12 +2410,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					 };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }//end PerformTask_After_ExecuteService()
@@ -2707,12 +2435,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // Failure path returns false after logging.
                 return false;
             }
@@ -2737,12 +2460,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }//end PerformTask_End()
@@ -2765,12 +2483,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // If the handler itself fails, it logs and returns false.
                 return false;
             }
@@ -2793,12 +2506,7 @@ namespace psmodps_
             }
             catch (Exception exc)
             {
-                string[] tmpVBTOJava42 = { 
-					    "psmodpsent : PerformTask(", 
-					    "sControlID = \"", sControlID, "\",  ", "sEventName = \"", sEventName, 
-					    "\", ", "sEventDetails = \"", sEventDetails, "\")"
-					  };
-                FillMessageObject(string.Concat(tmpVBTOJava42), "ILBO0009", exc.Message);
+                FillMessageObject("psmodpsent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }//end PerformTask_ErrHdlr()

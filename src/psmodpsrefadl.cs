@@ -119,11 +119,10 @@ namespace psmodps_{
 	
 			catch (Exception x)
 			{
-				// string.Concat over the array treats null entries as empty strings. The node's
+				// Concatenation treats null arguments as empty strings. The node's
 				// entire OuterXml is embedded, so a large screen-data node produces a
 				// correspondingly long message.
-				string[] sMessage = {"ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-				FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 				throw new Exception(x.Message, x);
 			}
 		}
@@ -172,8 +171,7 @@ namespace psmodps_{
 			{
 				// sEventDetails may carry one row or several comma-separated rows, and it is
 				// copied into the message unchanged, commas included.
-				string[] sMessage = {"ep_ui_prf : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-				FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 				throw new Exception(x.Message, x);	
 			}			
 		}
@@ -196,8 +194,7 @@ namespace psmodps_{
 				// Both arguments are quoted in the message, so a call for link Excel and item
 				// RecordCount is reported as GetDataItemInstances(sLinkID = "Excel", sDataItemName
 				// = "RecordCount").
-				string[] sMessage = {"ep_ui_prf : GetDataItemInstances(sLinkID = \"" , sLinkID , "\", sDataItemName = \"" , sDataItemName,  "\")"};
-				FillMessageObject(string.Concat(sMessage), "ILBO0006", x.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", x.Message);
 				throw new Exception(x.Message, x);
 			}
 		}
@@ -294,8 +291,7 @@ namespace psmodps_{
 			{
 				// Reached only when the try fails. The node's full XML is included in the message
 				// text, as in UpdateScreenData.
-				string[] sMessage = {"ep_ui_prf : GetScreenData(sTabName = \"",  sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
-				FillMessageObject(string.Concat(sMessage), "ILBO0016", x.Message );
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", x.Message );
 				throw new Exception(x.Message, x);	
 			}
 		}
@@ -311,8 +307,7 @@ namespace psmodps_{
 			}			
 			catch (Exception x)
 			{
-				string[] sMessage = {"ep_ui_prf : GetTaskData(sTabName = \"",  sTabName , "\", sTaskName = \"" , sTaskName,  "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
-				FillMessageObject(string.Concat(sMessage), "ILBO0017", x.Message );
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", x.Message );
 				throw new Exception(x.Message, x);	
 			}
 		}
@@ -1191,8 +1186,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1210,8 +1204,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1233,8 +1226,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				{
 					// Uses the same message layout and code, ILBO0009, as every other PerformTask
 					// phase, so the posted text does not name the phase that failed.
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1249,8 +1241,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1269,8 +1260,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1285,8 +1275,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1306,8 +1295,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1326,8 +1314,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1346,8 +1333,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1362,8 +1348,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1382,8 +1367,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1401,8 +1385,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : PerformTask(sControlID = \"",  sControlID , "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"" , sEventDetails ,"\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0009", x.Message );
+					FillMessageObject("psmodpsrefadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", x.Message );
 					return false;
 				}
 			}
@@ -1425,8 +1408,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				{
 					// sTabName and nodeScreenInfo are ref here, but the text is built the same way
 					// as in the base UpdateScreenData, with code ILBO0010.
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -1447,8 +1429,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 	
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -1470,8 +1451,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 	
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -1489,8 +1469,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 	
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -1511,8 +1490,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 	
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -1530,8 +1508,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 	
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -1553,8 +1530,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 	
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -1572,8 +1548,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 	
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0010", x.Message );
+					FillMessageObject("psmodpsrefadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", x.Message );
 					throw new Exception(x.Message, x);
 				}
 			}
@@ -2110,8 +2085,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				catch (Exception x)
 				{
 					// Same message layout as the base GetScreenData, reported under ILBO0016.
-					string[] sMessage = {"psmodpsrefadl : GetScreenData(sTabName = \"",  sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0016", x.Message );
+					FillMessageObject("psmodpsrefadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2123,8 +2097,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				}			
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : GetScreenData(sTabName = \"",  sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0016", x.Message );
+					FillMessageObject("psmodpsrefadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2139,8 +2112,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				}			
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : GetScreenData(sTabName = \"",  sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0016", x.Message );
+					FillMessageObject("psmodpsrefadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2152,8 +2124,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				}			
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : GetScreenData(sTabName = \"",  sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0016", x.Message );
+					FillMessageObject("psmodpsrefadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2168,8 +2139,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				}			
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : GetScreenData(sTabName = \"",  sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0016", x.Message );
+					FillMessageObject("psmodpsrefadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2181,8 +2151,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				}			
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : GetScreenData(sTabName = \"",  sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0016", x.Message );
+					FillMessageObject("psmodpsrefadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2201,8 +2170,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				{
 					// Quotes the tab and task names and embeds the node's full XML, under code
 					// ILBO0017.
-					string[] sMessage = {"psmodpsrefadl : GetTaskData(sTabName = \"",  sTabName , "\", sTaskName = \"" , sTaskName,  "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0017", x.Message );
+					FillMessageObject("psmodpsrefadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2214,8 +2182,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				}			
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : GetTaskData(sTabName = \"",  sTabName , "\", sTaskName = \"" , sTaskName,  "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0017", x.Message );
+					FillMessageObject("psmodpsrefadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
@@ -2231,8 +2198,7 @@ public void AddViewInfo_ErrHdlr(ref Hashtable  htContextItems, ref ISessionManag
 				}			
 				catch (Exception x)
 				{
-					string[] sMessage = {"psmodpsrefadl : GetTaskData(sTabName = \"",  sTabName , "\", sTaskName = \"" , sTaskName,  "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
-					FillMessageObject(string.Concat(sMessage), "ILBO0017", x.Message );
+					FillMessageObject("psmodpsrefadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", x.Message );
 					throw new Exception(x.Message, x);	
 				}
 			}
