@@ -3248,18 +3248,16 @@ namespace psmodps_
             // such a failure is a missing session message.
             try
             {
-                ISessionManager isessionmanager1;
-                IMessage imessage1;
+                ISessionManager ISManager;
+                IMessage IMsg;
                 // Outside a request HttpContext.Current is null, and a missing session key yields
                 // null, which the interface cast lets through. Either way the next member access
                 // throws, and the catch below absorbs it.
-                isessionmanager1 = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                // The cast assumes GetMessageObject returns an IMessage. If it does not, an
-                // InvalidCastException is raised here, and the catch-all absorbs it.
-                imessage1 = (IMessage)isessionmanager1.GetMessageObject();
+                ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMsg = ISManager.GetMessageObject();
                 // The code, exception text and method signature go into the first three arguments.
                 // string.Empty and "5" are passed as they stand for every entry.
-                imessage1.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception )
             {
